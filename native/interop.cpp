@@ -23,7 +23,13 @@ struct format {
   const char* name;
   unsigned version, record_size;
 };
+const format corrected_intensity_format = {"CorrectedIntMetrics", 2, 48};
+const format error_format = {"ErrorMetrics", 3, 30};
+const format extraction_format = {"ExtractionMetrics", 2, 38};
+const format image_format = {"ImageMetrics", 1, 12};
+const format q_format = {"QMetrics", 4, 206};
 const format tile_format = {"TileMetrics", 2, 10};
+const format index_format = {"IndexMetrics", 1, 0};
 
 unsigned u16(const std::string& d, size_t at) {
   return (unsigned char)d[at] | (unsigned char)d[at + 1] << 8;
@@ -60,16 +66,44 @@ template <class Add> void read_file(const char* dir, const format& f, bool out, 
   }
 }
 
-void read_tiles(const char* dir, tile_set& set, bool out) {
+void read_set(const char* dir, const format& f, record_set& set, bool out) {
+  set.clear();
+  read_file(dir, f, out, [&](const record& r) { set.push_back(r); });
+}
+
+void read_set(const char* dir, const format& f, tile_set& set, bool out) {
   set.clear();
   std::map<std::pair<unsigned, unsigned>, size_t> index;
-  read_file(dir, tile_format, out, [&](const record& r) {
+  read_file(dir, f, out, [&](const record& r) {
     auto at = index.emplace(std::make_pair(r.lane, r.tile), set.size());
     if (at.second) set.push_back(tile_metric{r.lane, r.tile, {}});
     float value;
     memcpy(&value, r.bytes.data() + 6, sizeof value);
     set[at.first->second].values[r.cycle] = value;
   });
+}
+
+std::string header(const format& f) {
+  std::string bytes(1, (char)f.version);
+  if (f.record_size) bytes += (char)f.record_size;
+  return bytes;
+}
+
+std::string write_set(const format& f, const record_set& set) {
+  std::string bytes = header(f);
+  for (const record& r : set) bytes += r.bytes;
+  return bytes;
+}
+
+// Tile by tile, a record a code in ascending code order.
+std::string write_set(const format& f, const tile_set& set) {
+  std::string bytes = header(f);
+  for (const tile_metric& t : set)
+    for (const auto& value : t.values) {
+      unsigned short numbers[3] = {(unsigned short)t.lane, (unsigned short)t.tile, (unsigned short)value.first};
+      bytes.append((const char*)numbers, sizeof numbers).append((const char*)&value.second, sizeof value.second);
+    }
+  return bytes;
 }
 
 float value_of(void* tile, unsigned code) {
@@ -89,17 +123,6 @@ EXPORT void SWIGRegisterCallbacks_c_csharp_interop(exception_callback raise, str
   create_string = create;
 }
 
-#define SET_LIFETIME(NAME, SET) \
-  EXPORT void* new_base_##NAME##_metrics() { return new SET(); } \
-  EXPORT void delete_base_##NAME##_metrics(void* self) { delete static_cast<SET*>(self); }
-SET_LIFETIME(corrected_intensity, record_set)
-SET_LIFETIME(error, record_set)
-SET_LIFETIME(extraction, record_set)
-SET_LIFETIME(image, record_set)
-SET_LIFETIME(q, record_set)
-SET_LIFETIME(index, record_set)
-SET_LIFETIME(tile, tile_set)
-
 // metrics() of a set, and delete of its element type.
 #define SET_ELEMENTS(NAME, SET) \
   EXPORT void* base_##NAME##_metrics_metrics(void* self) { return new SET(*static_cast<SET*>(self)); } \
@@ -113,7 +136,22 @@ EXPORT unsigned tile_metric_lane(void* self) { return static_cast<tile_metric*>(
 EXPORT float tile_metric_clusterCount(void* self) { return value_of(self, 102); }
 EXPORT float tile_metric_clusterCountPf(void* self) { return value_of(self, 103); }
 
-EXPORT void read_interop__SWIG_12(const char* dir, void* set, unsigned out) {
-  guard([&] { read_tiles(dir, ref<tile_set>(set, "metrics"), out); });
-}
-EXPORT void read_interop__SWIG_13(const char* dir, void* set) { read_interop__SWIG_12(dir, set, 1); }
+// new and delete of a set, its write_interop_to_buffer and its two read_interop overloads, by
+// their SWIG numbers.
+#define SET_FILE(NAME, SET, WRITE, READ, READ_OUT) \
+  EXPORT void* new_base_##NAME##_metrics() { return new SET(); } \
+  EXPORT void delete_base_##NAME##_metrics(void* self) { delete static_cast<SET*>(self); } \
+  EXPORT void* write_interop_to_buffer__SWIG_##WRITE(void* set) { \
+    return guard([&] { return to_managed(write_set(NAME##_format, ref<SET>(set, "metrics"))); }); \
+  } \
+  EXPORT void read_interop__SWIG_##READ(const char* dir, void* set, unsigned out) { \
+    guard([&] { read_set(dir, NAME##_format, ref<SET>(set, "metrics"), out); }); \
+  } \
+  EXPORT void read_interop__SWIG_##READ_OUT(const char* dir, void* set) { read_interop__SWIG_##READ(dir, set, 1); }
+SET_FILE(corrected_intensity, record_set, 1, 2, 3)
+SET_FILE(error, record_set, 2, 4, 5)
+SET_FILE(extraction, record_set, 3, 6, 7)
+SET_FILE(image, record_set, 4, 8, 9)
+SET_FILE(q, record_set, 5, 10, 11)
+SET_FILE(tile, tile_set, 6, 12, 13)
+SET_FILE(index, record_set, 7, 14, 15)
