@@ -43,6 +43,8 @@ public class MetricFilesTest {
     c_csharp_interop.read_interop(run.Path, set);
 
     Assert.Equal(Chars(file), (string)c_csharp_interop.write_interop_to_buffer(set));
+    if (type == typeof(base_image_metrics) || type == typeof(base_q_metrics))
+      Assert.Equal(3, set.metrics().Count);
   }
 
   [Fact]
@@ -57,6 +59,7 @@ public class MetricFilesTest {
     c_csharp_interop.read_interop(run.Path, set, false);
 
     Assert.Equal(Chars(file), c_csharp_interop.write_interop_to_buffer(set));
+    Assert.Equal(2, set.metrics().Count);
   }
 
   [Fact]
