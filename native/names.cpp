@@ -27,9 +27,10 @@ const char* not_null(const char* text, const char* param) {
 // The tile_naming_method whose name is name; any other text is unknown (0).
 EXPORT int tile_naming_from_string(const char* name) {
   return guard([&] {
+    not_null(name, "name");
     const char* names[] = {"four_digit", "five_digit", "absolute"};
     for (int method = 1; method <= 3; method++)
-      if (!strcmp(not_null(name, "name"), names[method - 1])) return method;
+      if (!strcmp(name, names[method - 1])) return method;
     return 0;
   });
 }
