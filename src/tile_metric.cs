@@ -7,6 +7,9 @@ using System.Runtime.InteropServices;
 public class tile_metric : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
+  // The list that holds the element when this wrapper doesn't own it, kept so that the list isn't
+  // collected and deleted while the wrapper is still in use.
+  internal object swigListRef;
 
   internal tile_metric(IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;

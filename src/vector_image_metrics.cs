@@ -206,6 +206,7 @@ public class vector_image_metrics : IDisposable, IEnumerable, IEnumerable<image_
     // Passes false as the ownership flag, so the wrapper refers to the element held in the vector
     // instead of owning a copy; getitemcopy passes true.
     image_metric ret = new image_metric(c_csharp_interopPINVOKE.vector_image_metrics_getitem(swigCPtr, index), false);
+    ret.swigListRef = this;
     if (c_csharp_interopPINVOKE.SWIGPendingException.Pending) throw c_csharp_interopPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -206,6 +206,7 @@ public class vector_index_metrics : IDisposable, IEnumerable, IEnumerable<index_
     // Passes false as the ownership flag, so the wrapper refers to the element held in the vector
     // instead of owning a copy; getitemcopy passes true.
     index_metric ret = new index_metric(c_csharp_interopPINVOKE.vector_index_metrics_getitem(swigCPtr, index), false);
+    ret.swigListRef = this;
     if (c_csharp_interopPINVOKE.SWIGPendingException.Pending) throw c_csharp_interopPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

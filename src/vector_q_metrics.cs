@@ -273,6 +273,7 @@ public class vector_q_metrics : IDisposable, IEnumerable, IEnumerable<q_metric> 
     // Not owned: the wrapper refers to the element inside the native vector, and its Dispose never
     // deletes it.
     q_metric ret = new q_metric(c_csharp_interopPINVOKE.vector_q_metrics_getitem(swigCPtr, index), false);
+    ret.swigListRef = this;
     if (c_csharp_interopPINVOKE.SWIGPendingException.Pending) throw c_csharp_interopPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -270,6 +270,7 @@ public class vector_tile_metrics : IDisposable, IEnumerable, IEnumerable<tile_me
     // Not owned: the wrapper points at the element inside the native vector, and its Dispose never
     // deletes it.
     tile_metric ret = new tile_metric(c_csharp_interopPINVOKE.vector_tile_metrics_getitem(swigCPtr, index), false);
+    ret.swigListRef = this;
     if (c_csharp_interopPINVOKE.SWIGPendingException.Pending) throw c_csharp_interopPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -43,6 +43,18 @@ public class MetricListsTest {
   }
 
   [Fact]
+  public void TileTakenByIndexKeepsItsListAlive() {
+    Func<tile_metric> first = () => ReadTiles(7)[0];
+    tile_metric tile = first();
+
+    GC.Collect();
+    GC.WaitForPendingFinalizers();
+
+    Assert.Equal(7u, tile.lane());
+    Assert.Equal(1000, tile.clusterCount());
+  }
+
+  [Fact]
   public void TileListRaisesListsArgumentErrors() {
     vector_tile_metrics tiles = ReadTiles(1, 2, 3);
 
