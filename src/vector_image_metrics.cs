@@ -73,14 +73,13 @@ public class vector_image_metrics : IDisposable, IEnumerable, IEnumerable<image_
     IEnumerator en = c.GetEnumerator();
     try {
       while (en.MoveNext()) {
-        image_metric __x = (image_metric)en.Current;
-        Add(__x);
+        Add((image_metric)en.Current);
       }
     }
     finally {
-      var IDisposable = en as IDisposable;
-      if (IDisposable != null)
-        IDisposable.Dispose();
+      var disposable = en as IDisposable;
+      if (disposable != null)
+        disposable.Dispose();
     }
   }
 

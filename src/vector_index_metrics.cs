@@ -73,14 +73,13 @@ public class vector_index_metrics : IDisposable, IEnumerable, IEnumerable<index_
     IEnumerator en = c.GetEnumerator();
     try {
       while (en.MoveNext()) {
-        index_metric __x = (index_metric)en.Current;
-        Add(__x);
+        Add((index_metric)en.Current);
       }
     }
     finally {
-      var IDisposable = en as IDisposable;
-      if (IDisposable != null)
-        IDisposable.Dispose();
+      var disposable = en as IDisposable;
+      if (disposable != null)
+        disposable.Dispose();
     }
   }
 
